@@ -1,33 +1,10 @@
 using UnityEngine;
 using System.Collections;
 
-public class Scene4 : MonoBehaviour {
+public class Scene4 : SceneScript {
 	
 	public Scene4()
 	{
-	}
-	
-	public void downArrow(float pX, float pY)
-	{
-		GameObject.Find("Arrow").GetComponent<tk2dSprite>().color = new Color(1, 1, 1, 0);
-		
-		iTween.Stop(GameObject.Find("Arrow"));
-		
-		if(GameObject.Find("Arrow").GetComponent<DownArrowEffect>()!= null)
-		{
-			Destroy(GameObject.Find("Arrow").GetComponent<DownArrowEffect>());
-		}
-		
-		if(GameObject.Find("Arrow").GetComponent<LeftArrowEffect>()!= null)
-		{
-			Destroy(GameObject.Find("Arrow").GetComponent<LeftArrowEffect>());
-		}
-		
-		GameObject.Find("Arrow").transform.localPosition = new Vector2(pX, pY);
-		
-		GameObject.Find("Arrow").AddComponent<DownArrowEffect>();
-		
-		GameObject.Find("Arrow").GetComponent<tk2dSprite>().color = new Color(1, 1 ,1, 1);
 	}
 	
 	// Use this for initialization

@@ -1,0 +1,8 @@
+// Keeps the arrow bobbing sideways until it is removed.
+public class LeftArrowEffect : DownArrowEffect {
+
+	public LeftArrowEffect()
+	{
+		axis = "x";
+	}
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+// What every level's script does alike: Drag calls downArrow on each of them.
+public class SceneScript : MonoBehaviour {
+
+	public void downArrow(float pX, float pY)
+	{
+		GameObject.Find("Arrow").GetComponent<tk2dSprite>().color = new Color(1, 1, 1, 0);
+		
+		iTween.Stop(GameObject.Find("Arrow"));
+		
+		if(GameObject.Find("Arrow").GetComponent<DownArrowEffect>()!= null)
+		{
+			Destroy(GameObject.Find("Arrow").GetComponent<DownArrowEffect>());
+		}
+		
+		if(GameObject.Find("Arrow").GetComponent<LeftArrowEffect>()!= null)
+		{
+			Destroy(GameObject.Find("Arrow").GetComponent<LeftArrowEffect>());
+		}
+		
+		GameObject.Find("Arrow").transform.localPosition = new Vector2(pX, pY);
+		
+		GameObject.Find("Arrow").AddComponent<DownArrowEffect>();
+		
+		GameObject.Find("Arrow").GetComponent<tk2dSprite>().color = new Color(1, 1 ,1, 1);
+	}
+}
