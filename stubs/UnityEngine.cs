@@ -184,13 +184,14 @@ namespace UnityEngine
 		public void Stop() { isPlaying = false; }
 	}
 
-	// An orthographic camera at the origin showing 1024 x 768 pixels, 100 to a world unit.
+	// An orthographic camera at the origin showing 16:9, 1138 x 640 pixels, 100 to a world unit:
+	// x from -5.69 to 5.69, y from -3.2 to 3.2.
 	public class Camera : Behaviour
 	{
 		public static readonly Camera main = new Camera();
 
-		public int pixelWidth { get { return 1024; } }
-		public int pixelHeight { get { return 768; } }
+		public int pixelWidth { get { return 1138; } }
+		public int pixelHeight { get { return 640; } }
 
 		public Vector3 ScreenToWorldPoint(Vector3 p)
 		{
