@@ -25,4 +25,12 @@ public class SceneScript : MonoBehaviour {
 		
 		GameObject.Find("Arrow").GetComponent<tk2dSprite>().color = new Color(1, 1 ,1, 1);
 	}
+
+	// Hands the level on to the object: the arrow over it, and a Drag to pick it up with.
+	protected void handOn(string objectName, float pX, float pY)
+	{
+		downArrow(pX, pY);
+
+		GameObject.Find(objectName).AddComponent<Drag>();
+	}
 }
