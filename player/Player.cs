@@ -44,6 +44,7 @@ public class Player
 		{
 			return "";
 		}
+		int level = Application.loadedLevel;
 		try
 		{
 			switch (words[0])
@@ -58,6 +59,10 @@ public class Player
 		catch (Exception e) when (e is IndexOutOfRangeException || e is FormatException)
 		{
 			output.AppendLine(commands);
+		}
+		if (Application.loadedLevel != level)
+		{
+			Engine.Frame();
 		}
 		Status(output);
 		return output.ToString();
