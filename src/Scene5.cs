@@ -1,172 +1,350 @@
 using UnityEngine;
+using System.Collections;
 
 public class Scene5 : SceneScript {
-
-	public void PotatoSlice2D()
-	{
+	
+	void Start () {
+	
+		GameManager.Instance.knifeP1 = GameManager.Instance.knifeP2 = GameManager.Instance.knifeP3 = GameManager.Instance.knifeP4 = false;
+		GameManager.Instance.knifeP5 = GameManager.Instance.knifeP6 = GameManager.Instance.knifeP7 = GameManager.Instance.knifeP8 = false;
+		GameManager.Instance.knifeP9 = GameManager.Instance.knifeP10 = GameManager.Instance.knifeP11 = false;
+		GameManager.Instance.tomoto1 = GameManager.Instance.tomoto2 = GameManager.Instance.tomoto3 = false;
+		GameManager.Instance.tomoto1slice = GameManager.Instance.tomoto2slice = GameManager.Instance.tomoto3slice = false;
+		GameManager.Instance.mashroom1 = GameManager.Instance.mashroom2 = GameManager.Instance.mashroom3 = false;
+		GameManager.Instance.mashroom1slice = GameManager.Instance.mashroom2slice = GameManager.Instance.mashroom3slice = false;
+		GameManager.Instance.onion = GameManager.Instance.onionslice = GameManager.Instance.alltomatoslice = false;
+		
+		handOn("potato1", 2.616377f, -1.020045f);
 	}
-
-	public void PotatoSlice4D()
-	{
-	}
-
-	public void PotatoSlice6D()
-	{
-	}
-
-	public void PotatoSlice8D()
-	{
-	}
-
-	public void changepotato1()
-	{
-	}
-
-	public void changepotato2()
-	{
-	}
-
-	public void changepotato3()
-	{
-	}
-
-	public void changepotato4()
-	{
-	}
-
-	public void cutfirstpotato()
-	{
-	}
-
-	public void cutfourthpotato()
-	{
-	}
-
-	public void cutmashroom1()
-	{
-	}
-
-	public void cutmashroom2()
-	{
-	}
-
-	public void cutmashroom3()
-	{
-	}
-
-	public void cutonion()
-	{
-	}
-
-	public void cutsecondpotato()
-	{
-	}
-
-	public void cutthirdpotato()
-	{
-	}
-
-	public void cuttomato1()
-	{
-	}
-
-	public void cuttomato2()
-	{
-	}
-
-	public void cuttomato3()
-	{
-	}
-
-	public void grainderempty()
-	{
-	}
-
+	
 	public void knifeDrag1()
 	{
+		GameManager.Instance.knifeP1 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
 	}
-
+	
+	public void cutfirstpotato()
+	{
+		GameManager.Instance.knifeP1 = false;
+		cutPotato(1);
+	}
+	
+	public void PotatoSlice2D()
+	{
+		handOn("potatoslice2", -1.903207f, -1.09658f);
+	}
+	
+	public void changepotato1()
+	{
+		handOn("potato2", 3.041627f, -1.075963f);
+	}
+	
 	public void knifeDrag2()
 	{
+		GameManager.Instance.knifeP2 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
 	}
-
+	
+	public void cutsecondpotato()
+	{
+		GameManager.Instance.knifeP2 = false;
+		cutPotato(2);
+	}
+	
+	public void PotatoSlice4D()
+	{
+		handOn("potatoslice4", -1.903207f, -1.224501f);
+	}
+	
+	public void changepotato2()
+	{
+		handOn("potato3", 3.400997f, -1.102336f);
+	}
+	
 	public void knifeDrag3()
 	{
+		GameManager.Instance.knifeP3 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
 	}
-
+	
+	public void cutthirdpotato()
+	{
+		GameManager.Instance.knifeP3 = false;
+		cutPotato(3);
+	}
+	
+	public void PotatoSlice6D()
+	{
+		handOn("potatoslice6", -1.903207f, -1.224501f);
+	}
+	
+	public void changepotato3()
+	{
+		handOn("potato4", 3.65358f, -1.130369f);
+	}
+	
 	public void knifeDrag4()
 	{
+		GameManager.Instance.knifeP4 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
 	}
-
+	
+	public void cutfourthpotato()
+	{
+		GameManager.Instance.knifeP4 = false;
+		cutPotato(4);
+	}
+	
+	public void PotatoSlice8D()
+	{
+		handOn("potatoslice8", -1.903207f, -1.224501f);
+	}
+	
+	public void changepotato4()
+	{
+		GameManager.Instance.tomoto1 = true;
+		handOn("tomoto1", 2.326457f, -1.538925f);
+	}
+	
 	public void knifeTD1()
 	{
+		GameManager.Instance.tomoto1 = false;
+		GameManager.Instance.knifeP5 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
 	}
-
-	public void knifeTD2()
+	
+	public void cuttomato1()
 	{
+		GameManager.Instance.knifeP5 = false;
+		GameManager.Instance.tomoto1slice = true;
+		StartCoroutine(cut("tomoto1", -2.163622f, -1.20633f));
 	}
-
-	public void knifeTD3()
-	{
-	}
-
-	public void knifeTM1()
-	{
-	}
-
-	public void knifeTM2()
-	{
-	}
-
-	public void knifeTM3()
-	{
-	}
-
-	public void knifeTO()
-	{
-	}
-
-	public void mashroom1D()
-	{
-	}
-
-	public void mashroom2D()
-	{
-	}
-
-	public void mashroom3D()
-	{
-	}
-
-	public void mix()
-	{
-	}
-
-	public void moveobj()
-	{
-	}
-
-	public void movnext()
-	{
-	}
-
-	public void movplate2()
-	{
-	}
-
-	public void obj3mov()
-	{
-	}
-
-	public void onionD()
-	{
-	}
-
+	
 	public void tomoto2D()
 	{
+		GameManager.Instance.tomoto1slice = false;
+		GameManager.Instance.tomoto2 = true;
+		handOn("tomoto", 2.726701f, -1.691374f);
 	}
-
+	
+	public void knifeTD2()
+	{
+		GameManager.Instance.tomoto2 = false;
+		GameManager.Instance.knifeP6 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	public void cuttomato2()
+	{
+		GameManager.Instance.knifeP6 = false;
+		GameManager.Instance.tomoto2slice = true;
+		StartCoroutine(cut("tomoto", -2.163622f, -1.20633f));
+	}
+	
 	public void tomoto3D()
 	{
+		GameManager.Instance.tomoto2slice = false;
+		GameManager.Instance.tomoto3 = true;
+		handOn("tomoto2", 2.726701f, -1.691374f);
+	}
+	
+	public void knifeTD3()
+	{
+		GameManager.Instance.tomoto3 = false;
+		GameManager.Instance.knifeP7 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	public void cuttomato3()
+	{
+		GameManager.Instance.knifeP7 = false;
+		GameManager.Instance.tomoto3slice = true;
+		StartCoroutine(cut("tomoto2", -2.163622f, -1.20633f));
+	}
+	
+	public void mashroom1D()
+	{
+		GameManager.Instance.tomoto3slice = false;
+		GameManager.Instance.mashroom1 = true;
+		handOn("mashroom1", 1.959984f, -1.539618f);
+	}
+	
+	public void knifeTM1()
+	{
+		GameManager.Instance.mashroom1 = false;
+		GameManager.Instance.knifeP8 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	public void cutmashroom1()
+	{
+		GameManager.Instance.knifeP8 = false;
+		GameManager.Instance.mashroom1slice = true;
+		StartCoroutine(cut("mashroom1", -2.163622f, -1.20633f));
+	}
+	
+	public void mashroom2D()
+	{
+		GameManager.Instance.mashroom1slice = false;
+		GameManager.Instance.mashroom2 = true;
+		handOn("mashroom2", 1.706335f, -1.528826f);
+	}
+	
+	public void knifeTM2()
+	{
+		GameManager.Instance.mashroom2 = false;
+		GameManager.Instance.knifeP9 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	public void cutmashroom2()
+	{
+		GameManager.Instance.knifeP9 = false;
+		GameManager.Instance.mashroom2slice = true;
+		StartCoroutine(cut("mashroom2", -2.163622f, -1.20633f));
+	}
+	
+	public void mashroom3D()
+	{
+		GameManager.Instance.mashroom2slice = false;
+		GameManager.Instance.mashroom3 = true;
+		handOn("mashroom3", 1.559746f, -1.631439f);
+	}
+	
+	public void knifeTM3()
+	{
+		GameManager.Instance.mashroom3 = false;
+		GameManager.Instance.knifeP10 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	public void cutmashroom3()
+	{
+		GameManager.Instance.knifeP10 = false;
+		GameManager.Instance.mashroom3slice = true;
+		StartCoroutine(cut("mashroom3", -2.163622f, -1.20633f));
+	}
+	
+	public void onionD()
+	{
+		GameManager.Instance.mashroom3slice = false;
+		GameManager.Instance.onion = true;
+		handOn("onion", 1.798736f, -1.905686f);
+	}
+	
+	public void knifeTO()
+	{
+		GameManager.Instance.onion = false;
+		GameManager.Instance.knifeP11 = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	public void cutonion()
+	{
+		GameManager.Instance.knifeP11 = false;
+		GameManager.Instance.onionslice = true;
+		StartCoroutine(cut("onion", -2.163622f, -1.20633f));
+	}
+	
+	public void moveobj()
+	{
+		GameManager.Instance.onionslice = false;
+		GameManager.Instance.alltomatoslice = true;
+		handOn("tomoto2", 4.219088f, -0.5707829f);
+	}
+	
+	// Potato n goes, and its two slices come in its place.
+	void cutPotato(int n)
+	{
+		GameObject.Find("potato" + n).transform.localScale = new Vector2(0, 0);
+		GameObject.Find("potatoslice" + (2 * n - 1)).transform.localScale = new Vector2(1, 1);
+		GameObject.Find("potatoslice" + 2 * n).transform.localScale = new Vector2(1, 1);
+		
+		StartCoroutine(cut("potatoslice" + (2 * n - 1), -2.208735f, -1.0837f));
+	}
+	
+	// The knife cuts, then goes home; the level hands on only once it is there, so that the knife is
+	// home when a later step gives it its Drag again (Drag.Start records the place a failed drop returns to).
+	IEnumerator cut(string next, float pX, float pY)
+	{
+		iTween.PunchPosition(GameObject.Find("knife"), iTween.Hash("x", 0.5f, "time", 1f));
+		
+		GameObject.Find("knife").GetComponent<AudioSource>().Play();
+		
+	yield return new WaitForSeconds(1f);
+		
+		GameObject.Find("knife").transform.localRotation = Quaternion.Euler(0, 0, 0);
+		
+		iTween.MoveTo(GameObject.Find("knife"), iTween.Hash
+			(
+				"x", -0.06424153f,
+				"y", -1.31f,
+			 	"time", 0.5f,
+			 	"easetype", iTween.EaseType.linear
+			)
+		);
+		
+	yield return new WaitForSeconds(0.5f);
+		
+		handOn(next, pX, pY);
+	}
+	
+	public void mix()
+	{
+		GameManager.Instance.alltomatoslice = false;
+		
+		foreach (string piece in new string[] { "tomoto1", "tomoto", "tomoto2", "mashroom1", "mashroom2", "mashroom3", "onion" })
+		{
+			iTween.ScaleTo(GameObject.Find(piece), iTween.Hash("x", 0f, "y", 0f, "time", 0.5f, "easetype", iTween.EaseType.linear));
+		}
+		
+		GameObject.Find("grainder").GetComponent<AudioSource>().Play();
+		
+		iTween.PunchPosition(GameObject.Find("grainder"), iTween.Hash
+			(
+				"x", 0.2f,
+				"time", 1f,
+				"delay", 0.5f,
+				"oncomplete", "grainderD",
+				"oncompletetarget", gameObject
+			)
+		);
+	}
+	
+	void grainderD()
+	{
+		handOn("grainder", -0.874724f, -0.2078649f);
+	}
+	
+	public void grainderempty()
+	{
+		handOn("plate3", 3.588997f, -0.2775129f);
+	}
+	
+	public void obj3mov()
+	{
+		handOn("flask", -2.873118f, -0.4375654f);
+	}
+	
+	public void movplate2()
+	{
+		handOn("plate2", 1.008153f, 0.08260453f);
+	}
+	
+	public void movnext()
+	{
+		iTween.MoveTo(GameObject.Find("next"), iTween.Hash
+			(
+				"x", 4.133186f,
+				"y", 1.394883f,
+			 	"time", 0.7f,
+			 	"easetype", iTween.EaseType.easeOutElastic
+			)
+		);
+	}
+	
+	void next()
+	{
+		Application.LoadLevel("Scene6");
 	}
 }
