@@ -92,14 +92,7 @@ public class Scene1 : SceneScript {
 
 	public void nextlevel()
 	{
-		iTween.MoveTo(GameObject.Find("next"), iTween.Hash
-			(
-				"x", 5.577558f,
-				"y", -1.76f,
-				"time", 0.7f,
-				"easetype", iTween.EaseType.easeOutElastic
-			)
-		);
+		nextIn(5.577558f, -1.76f);
 	}
 
 	void next()

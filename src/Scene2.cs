@@ -29,7 +29,7 @@ public class Scene2 : SceneScript {
 
 	public void potato41cut()
 	{
-		cut("nextIn");
+		cut("allCut");
 	}
 
 	void cut(string then)
@@ -63,16 +63,9 @@ public class Scene2 : SceneScript {
 		handOn("cutter", 3f, -1.05f);
 	}
 
-	void nextIn()
+	void allCut()
 	{
-		iTween.MoveTo(GameObject.Find("next"), iTween.Hash
-			(
-				"x", 4.133186f,
-				"y", 1.394883f,
-				"time", 0.7f,
-				"easetype", iTween.EaseType.easeOutElastic
-			)
-		);
+		nextIn(4.133186f, 1.394883f);
 	}
 
 	void next()

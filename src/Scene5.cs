@@ -19,8 +19,7 @@ public class Scene5 : SceneScript {
 	
 	public void knifeDrag1()
 	{
-		GameManager.Instance.knifeP1 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP1);
 	}
 	
 	public void cutfirstpotato()
@@ -41,8 +40,7 @@ public class Scene5 : SceneScript {
 	
 	public void knifeDrag2()
 	{
-		GameManager.Instance.knifeP2 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP2);
 	}
 	
 	public void cutsecondpotato()
@@ -63,8 +61,7 @@ public class Scene5 : SceneScript {
 	
 	public void knifeDrag3()
 	{
-		GameManager.Instance.knifeP3 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP3);
 	}
 	
 	public void cutthirdpotato()
@@ -85,8 +82,7 @@ public class Scene5 : SceneScript {
 	
 	public void knifeDrag4()
 	{
-		GameManager.Instance.knifeP4 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP4);
 	}
 	
 	public void cutfourthpotato()
@@ -109,15 +105,12 @@ public class Scene5 : SceneScript {
 	public void knifeTD1()
 	{
 		GameManager.Instance.tomoto1 = false;
-		GameManager.Instance.knifeP5 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP5);
 	}
 	
 	public void cuttomato1()
 	{
-		GameManager.Instance.knifeP5 = false;
-		GameManager.Instance.tomoto1slice = true;
-		StartCoroutine(cut("tomoto1", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP5, ref GameManager.Instance.tomoto1slice, "tomoto1");
 	}
 	
 	public void tomoto2D()
@@ -130,15 +123,12 @@ public class Scene5 : SceneScript {
 	public void knifeTD2()
 	{
 		GameManager.Instance.tomoto2 = false;
-		GameManager.Instance.knifeP6 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP6);
 	}
 	
 	public void cuttomato2()
 	{
-		GameManager.Instance.knifeP6 = false;
-		GameManager.Instance.tomoto2slice = true;
-		StartCoroutine(cut("tomoto", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP6, ref GameManager.Instance.tomoto2slice, "tomoto");
 	}
 	
 	public void tomoto3D()
@@ -151,15 +141,12 @@ public class Scene5 : SceneScript {
 	public void knifeTD3()
 	{
 		GameManager.Instance.tomoto3 = false;
-		GameManager.Instance.knifeP7 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP7);
 	}
 	
 	public void cuttomato3()
 	{
-		GameManager.Instance.knifeP7 = false;
-		GameManager.Instance.tomoto3slice = true;
-		StartCoroutine(cut("tomoto2", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP7, ref GameManager.Instance.tomoto3slice, "tomoto2");
 	}
 	
 	public void mashroom1D()
@@ -172,15 +159,12 @@ public class Scene5 : SceneScript {
 	public void knifeTM1()
 	{
 		GameManager.Instance.mashroom1 = false;
-		GameManager.Instance.knifeP8 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP8);
 	}
 	
 	public void cutmashroom1()
 	{
-		GameManager.Instance.knifeP8 = false;
-		GameManager.Instance.mashroom1slice = true;
-		StartCoroutine(cut("mashroom1", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP8, ref GameManager.Instance.mashroom1slice, "mashroom1");
 	}
 	
 	public void mashroom2D()
@@ -193,15 +177,12 @@ public class Scene5 : SceneScript {
 	public void knifeTM2()
 	{
 		GameManager.Instance.mashroom2 = false;
-		GameManager.Instance.knifeP9 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP9);
 	}
 	
 	public void cutmashroom2()
 	{
-		GameManager.Instance.knifeP9 = false;
-		GameManager.Instance.mashroom2slice = true;
-		StartCoroutine(cut("mashroom2", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP9, ref GameManager.Instance.mashroom2slice, "mashroom2");
 	}
 	
 	public void mashroom3D()
@@ -214,15 +195,12 @@ public class Scene5 : SceneScript {
 	public void knifeTM3()
 	{
 		GameManager.Instance.mashroom3 = false;
-		GameManager.Instance.knifeP10 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP10);
 	}
 	
 	public void cutmashroom3()
 	{
-		GameManager.Instance.knifeP10 = false;
-		GameManager.Instance.mashroom3slice = true;
-		StartCoroutine(cut("mashroom3", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP10, ref GameManager.Instance.mashroom3slice, "mashroom3");
 	}
 	
 	public void onionD()
@@ -235,15 +213,12 @@ public class Scene5 : SceneScript {
 	public void knifeTO()
 	{
 		GameManager.Instance.onion = false;
-		GameManager.Instance.knifeP11 = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		knifeOn(ref GameManager.Instance.knifeP11);
 	}
 	
 	public void cutonion()
 	{
-		GameManager.Instance.knifeP11 = false;
-		GameManager.Instance.onionslice = true;
-		StartCoroutine(cut("onion", -2.163622f, -1.20633f));
+		cutVegetable(ref GameManager.Instance.knifeP11, ref GameManager.Instance.onionslice, "onion");
 	}
 	
 	public void moveobj()
@@ -251,6 +226,20 @@ public class Scene5 : SceneScript {
 		GameManager.Instance.onionslice = false;
 		GameManager.Instance.alltomatoslice = true;
 		handOn("tomoto2", 4.219088f, -0.5707829f);
+	}
+	
+	void knifeOn(ref bool knifeFlag)
+	{
+		knifeFlag = true;
+		handOn("knife", -0.06424153f, -0.7601067f);
+	}
+	
+	// The vegetable cut on the board is handed on under its slice flag, for the bowl.
+	void cutVegetable(ref bool knifeFlag, ref bool sliceFlag, string vegetable)
+	{
+		knifeFlag = false;
+		sliceFlag = true;
+		StartCoroutine(cut(vegetable, -2.163622f, -1.20633f));
 	}
 	
 	// Potato n goes, and its two slices come in its place.
@@ -333,14 +322,7 @@ public class Scene5 : SceneScript {
 	
 	public void movnext()
 	{
-		iTween.MoveTo(GameObject.Find("next"), iTween.Hash
-			(
-				"x", 4.133186f,
-				"y", 1.394883f,
-			 	"time", 0.7f,
-			 	"easetype", iTween.EaseType.easeOutElastic
-			)
-		);
+		nextIn(4.133186f, 1.394883f);
 	}
 	
 	void next()

@@ -14,14 +14,7 @@ public class Scene7 : SceneScript {
 	
 	public void PotatoS()
 	{
-		iTween.MoveTo(GameObject.Find("next"), iTween.Hash
-			(
-				"x", 4.133186f,
-				"y", 1.394883f,
-			 	"time", 0.7f,
-			 	"easetype", iTween.EaseType.easeOutElastic
-			)
-		);
+		nextIn(4.133186f, 1.394883f);
 	}
 	
 	void next()

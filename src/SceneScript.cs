@@ -33,4 +33,17 @@ public class SceneScript : MonoBehaviour {
 
 		GameObject.Find(objectName).AddComponent<Drag>();
 	}
+
+	// A level's last step brings the next button in, as Scene4's del does.
+	protected void nextIn(float pX, float pY)
+	{
+		iTween.MoveTo(GameObject.Find("next"), iTween.Hash
+			(
+				"x", pX,
+				"y", pY,
+				"time", 0.7f,
+				"easetype", iTween.EaseType.easeOutElastic
+			)
+		);
+	}
 }
