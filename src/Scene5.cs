@@ -98,8 +98,7 @@ public class Scene5 : SceneScript {
 	
 	public void changepotato4()
 	{
-		GameManager.Instance.tomoto1 = true;
-		handOn("tomoto1", 2.326457f, -1.538925f);
+		handOn(ref GameManager.Instance.tomoto1, "tomoto1", 2.326457f, -1.538925f);
 	}
 	
 	public void knifeTD1()
@@ -116,8 +115,7 @@ public class Scene5 : SceneScript {
 	public void tomoto2D()
 	{
 		GameManager.Instance.tomoto1slice = false;
-		GameManager.Instance.tomoto2 = true;
-		handOn("tomoto", 2.726701f, -1.691374f);
+		handOn(ref GameManager.Instance.tomoto2, "tomoto", 2.726701f, -1.691374f);
 	}
 	
 	public void knifeTD2()
@@ -134,8 +132,7 @@ public class Scene5 : SceneScript {
 	public void tomoto3D()
 	{
 		GameManager.Instance.tomoto2slice = false;
-		GameManager.Instance.tomoto3 = true;
-		handOn("tomoto2", 2.726701f, -1.691374f);
+		handOn(ref GameManager.Instance.tomoto3, "tomoto2", 2.726701f, -1.691374f);
 	}
 	
 	public void knifeTD3()
@@ -152,8 +149,7 @@ public class Scene5 : SceneScript {
 	public void mashroom1D()
 	{
 		GameManager.Instance.tomoto3slice = false;
-		GameManager.Instance.mashroom1 = true;
-		handOn("mashroom1", 1.959984f, -1.539618f);
+		handOn(ref GameManager.Instance.mashroom1, "mashroom1", 1.959984f, -1.539618f);
 	}
 	
 	public void knifeTM1()
@@ -170,8 +166,7 @@ public class Scene5 : SceneScript {
 	public void mashroom2D()
 	{
 		GameManager.Instance.mashroom1slice = false;
-		GameManager.Instance.mashroom2 = true;
-		handOn("mashroom2", 1.706335f, -1.528826f);
+		handOn(ref GameManager.Instance.mashroom2, "mashroom2", 1.706335f, -1.528826f);
 	}
 	
 	public void knifeTM2()
@@ -188,8 +183,7 @@ public class Scene5 : SceneScript {
 	public void mashroom3D()
 	{
 		GameManager.Instance.mashroom2slice = false;
-		GameManager.Instance.mashroom3 = true;
-		handOn("mashroom3", 1.559746f, -1.631439f);
+		handOn(ref GameManager.Instance.mashroom3, "mashroom3", 1.559746f, -1.631439f);
 	}
 	
 	public void knifeTM3()
@@ -206,8 +200,7 @@ public class Scene5 : SceneScript {
 	public void onionD()
 	{
 		GameManager.Instance.mashroom3slice = false;
-		GameManager.Instance.onion = true;
-		handOn("onion", 1.798736f, -1.905686f);
+		handOn(ref GameManager.Instance.onion, "onion", 1.798736f, -1.905686f);
 	}
 	
 	public void knifeTO()
@@ -224,14 +217,12 @@ public class Scene5 : SceneScript {
 	public void moveobj()
 	{
 		GameManager.Instance.onionslice = false;
-		GameManager.Instance.alltomatoslice = true;
-		handOn("tomoto2", 4.219088f, -0.5707829f);
+		handOn(ref GameManager.Instance.alltomatoslice, "tomoto2", 4.219088f, -0.5707829f);
 	}
 	
 	void knifeOn(ref bool knifeFlag)
 	{
-		knifeFlag = true;
-		handOn("knife", -0.06424153f, -0.7601067f);
+		handOn(ref knifeFlag, "knife", -0.06424153f, -0.7601067f);
 	}
 	
 	// The vegetable cut on the board is handed on under its slice flag, for the bowl.

@@ -28,13 +28,6 @@ public class Scene6 : SceneScript {
 		handOn(ref GameManager.Instance.potatoslice1, "potatoslice1", -3.864605f, 0.2008144f);
 	}
 	
-	// Hands on to the object under the flag (a slice's for the grill or the plate, or the chicken's).
-	void handOn(ref bool flag, string objectName, float pX, float pY)
-	{
-		flag = true;
-		handOn(objectName, pX, pY);
-	}
-	
 	public void potatoslice2D()
 	{
 		GameManager.Instance.potatoslice1 = false;

@@ -34,6 +34,13 @@ public class SceneScript : MonoBehaviour {
 		GameObject.Find(objectName).AddComponent<Drag>();
 	}
 
+	// Hands the level on to the object under the flag that Drag tests for it.
+	protected void handOn(ref bool flag, string objectName, float pX, float pY)
+	{
+		flag = true;
+		handOn(objectName, pX, pY);
+	}
+
 	// A level's last step brings the next button in, as Scene4's del does.
 	protected void nextIn(float pX, float pY)
 	{
