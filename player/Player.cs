@@ -172,8 +172,9 @@ public class Player
 	static void Build(string level)
 	{
 		var buttons = new List<KeyValuePair<tk2dButton, string>>();
-		var file = typeof(Player).Assembly.GetManifestResourceStream(level);
-		foreach (var line in new StreamReader(file).ReadToEnd().Split('\n'))
+		using var file = typeof(Player).Assembly.GetManifestResourceStream(level);
+		using var reader = new StreamReader(file);
+		foreach (var line in reader.ReadToEnd().Split('\n'))
 		{
 			var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
 			if (words.Length == 0 || words[0].StartsWith("#")) continue;

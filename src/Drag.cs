@@ -818,7 +818,7 @@ public class Drag : MonoBehaviour
             }
             if (transform.name == "knife")
             {
-                if (gameObject.transform.position.x > -2.61f && gameObject.transform.position.y > -2.62f && gameObject.transform.position.x < -1.84f && GameManager.Instance.knifeP1 == true)
+                if (gameObject.transform.position.x > -2.61f && gameObject.transform.position.y > -2.62f && gameObject.transform.position.x < -1.84f && gameObject.transform.position.y < -1.87f && GameManager.Instance.knifeP1 == true)
                 {
                     
                     Destroy(gameObject.GetComponent<Drag>());
@@ -1914,7 +1914,7 @@ public class Drag : MonoBehaviour
             }
             if (transform.name == "knife" && GameManager.Instance.knifeP7 == true)
             {
-				gameObject.GetComponent<tk2dSprite>().SortingOrder = 52;
+				gameObject.GetComponent<tk2dSprite>().SortingOrder = 70;
 				GameObject.Find ("Scene5").GetComponent<Scene5>().downArrow(-0.06424153f,-0.7601067f);
                 gameObject.transform.localPosition = myPos;
             }
@@ -2183,22 +2183,22 @@ public class Drag : MonoBehaviour
         {
             if (transform.name == "Leg")
             {
-                gameObject.GetComponent<tk2dSprite>().SortingOrder = 50;
+                gameObject.GetComponent<tk2dSprite>().SortingOrder = 9;
                 gameObject.transform.localPosition = myPos;
             }
             if (transform.name == "potatos2")
             {
-                gameObject.GetComponent<tk2dSprite>().SortingOrder = 50;
+                gameObject.GetComponent<tk2dSprite>().SortingOrder = 10;
                 gameObject.transform.localPosition = myPos;
             }
             if (transform.name == "napkin")
             {
-                gameObject.GetComponent<tk2dSprite>().SortingOrder = 50;
+                gameObject.GetComponent<tk2dSprite>().SortingOrder = 4;
                 gameObject.transform.localPosition = myPos;
             }
             if (transform.name == "napkin2")
             {
-                gameObject.GetComponent<tk2dSprite>().SortingOrder = 50;
+                gameObject.GetComponent<tk2dSprite>().SortingOrder = 4;
                 gameObject.transform.localPosition = myPos;
             }
         }
