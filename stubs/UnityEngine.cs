@@ -56,9 +56,9 @@ namespace UnityEngine
 		{
 			foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
 			{
-				if (!components.Any(c => required.m_Type0.IsInstanceOfType(c)))
+				if (!components.Any(c => required.requiredComponent.IsInstanceOfType(c)))
 				{
-					AddComponent(required.m_Type0);
+					AddComponent(required.requiredComponent);
 				}
 			}
 			var component = (Component)Activator.CreateInstance(type);
@@ -158,11 +158,11 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public class RequireComponent : Attribute
 	{
-		public Type m_Type0;
+		public Type requiredComponent;
 
 		public RequireComponent(Type requiredComponent)
 		{
-			m_Type0 = requiredComponent;
+			this.requiredComponent = requiredComponent;
 		}
 	}
 
