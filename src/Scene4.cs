@@ -54,7 +54,7 @@ public class Scene4 : SceneScript {
 		
 	}
 	
-	void waterP2(tk2dSpriteAnimator args1, tk2dSpriteAnimationClip args2)
+	void waterP2(tk2dSpriteAnimator animator, tk2dSpriteAnimationClip clip)
 	{
 		GameObject.Find("particlewater").GetComponent<ParticleSystem>().Play();
 		GameObject.Find("particlewater").GetComponent<AudioSource>().Play();
@@ -446,7 +446,7 @@ public class Scene4 : SceneScript {
 		
 	}
 	
-	void Pchicken(tk2dSpriteAnimator args1, tk2dSpriteAnimationClip args2)
+	void Pchicken(tk2dSpriteAnimator animator, tk2dSpriteAnimationClip clip)
 	{
 		iTween.ScaleTo(GameObject.Find("pchicken"), iTween.Hash
 			(
@@ -494,7 +494,7 @@ public class Scene4 : SceneScript {
 		
 	}
 	
-	void Schicken(tk2dSpriteAnimator args1, tk2dSpriteAnimationClip args2)
+	void Schicken(tk2dSpriteAnimator animator, tk2dSpriteAnimationClip clip)
 	{
 		iTween.ScaleTo(GameObject.Find("schicken"), iTween.Hash
 			(
