@@ -489,9 +489,8 @@ public class Drag : MonoBehaviour
 
     void OnMouseDrag()
     {
-        Vector3 v3 = new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
-        Vector3 v31 = Camera.main.ScreenToWorldPoint(v3) + offset;
-        gameObject.transform.position = new Vector3(v31.x, v31.y, 0);
+        Vector3 newPosition = Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z)) + offset;
+        gameObject.transform.position = new Vector3(newPosition.x, newPosition.y, 0);
 
         if (Application.loadedLevel == 1)
         {
